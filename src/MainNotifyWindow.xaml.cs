@@ -25,9 +25,7 @@ namespace Login_QLTuyenDung
         }                
         private void btnAccept_Click(object sender, RoutedEventArgs e)
         {
-            // Only an empty user name is rejected; a name of spaces alone passes and clears the
-            // error.
-            if(string.IsNullOrEmpty(txtUserName.Text))
+            if(string.IsNullOrWhiteSpace(txtUserName.Text))
                 lbError.Content="Mời nhập tài khoản đăng nhập.";
             else
                 lbError.Content="";
