@@ -42,7 +42,7 @@ namespace Login_QLTuyenDung.Tests
         {
             var window = XDocument.Load(Src("MainNotifyWindow.xaml"));
             var names = Regex.Matches(File.ReadAllText(Src("MainNotifyWindow.xaml.cs")), @"void (\w+)_Click\(")
-                .Select(m => m.Groups[1].Value).OrderBy(n => n, StringComparer.Ordinal);
+                .Select(m => m.Groups[1].Value).OrderBy(n => n, StringComparer.Ordinal).ToList();
             Assert.Equal(new[] { "CloseButton", "MiniButton", "btnAccept", "btnClear" }, names);
             foreach (var name in names)
             {
